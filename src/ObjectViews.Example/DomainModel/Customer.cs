@@ -1,0 +1,9 @@
+using System;
+
+namespace ObjectViews.Example.DomainModel
+{
+    [Serializable]
+    public class Customer
+    {
+    }
+}
